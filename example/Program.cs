@@ -36,4 +36,23 @@ for (int wave = 0; wave < levelData.countWaves; wave++)
             unit.share == 1f ? $"{unit.unit + 1}" : $"{unit.unit + 1}({unit.share.ToString(System.Globalization.CultureInfo.InvariantCulture)})")));
     Console.WriteLine($"wave {wave}: {string.Join(" | ", routes)}");
 }
+
+// AutoDisableObject under the stand-in's frame loop, in frames of 0.03 s.
+var flash = new GameObject();
+flash.AddComponent<AutoDisableObject>().timeActive = 0.1f;
+int firstOff = FramesUntilOff(flash);
+Console.WriteLine($"AutoDisableObject (timeActive 0.1, frames of 0.03 s): off at frame {firstOff}");
+flash.SetActive(true);
+Console.WriteLine($"AutoDisableObject re-enabled after frame {firstOff}: off again at frame {firstOff + FramesUntilOff(flash)}");
 return 0;
+
+static int FramesUntilOff(GameObject gameObject)
+{
+    int frame = 0;
+    while (gameObject.activeSelf)
+    {
+        gameObject.PlayFrame(0.03f);
+        frame++;
+    }
+    return frame;
+}

@@ -2,6 +2,7 @@
 // project's scripts, its example and its tests call. It is not a rebuild of Unity.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -13,6 +14,7 @@ namespace UnityEngine
     public class GameObject
     {
         readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
+        readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 
         public bool activeSelf { get; private set; } = true;
 
@@ -21,6 +23,10 @@ namespace UnityEngine
             var component = (MonoBehaviour)Activator.CreateInstance(componentType);
             component.gameObject = this;
             components.Add(component);
+            if (activeSelf)
+            {
+                Send(component, "OnEnable");
+            }
             return component;
         }
 
@@ -31,7 +37,41 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
+            bool enabling = value && !activeSelf;
             activeSelf = value;
+            if (enabling)
+            {
+                components.ForEach(component => Send(component, "OnEnable"));
+            }
+        }
+
+        /// <summary>
+        /// Plays one frame of the stand-in's frame loop: while the object is active, each
+        /// component gets Start once, before its first Update, then Update.
+        /// </summary>
+        public void PlayFrame(float deltaTime)
+        {
+            Time.deltaTime = deltaTime;
+            foreach (MonoBehaviour component in components)
+            {
+                if (!activeSelf)
+                {
+                    return;
+                }
+                if (started.Add(component))
+                {
+                    Send(component, "Start");
+                }
+                Send(component, "Update");
+            }
+        }
+
+        // Unity finds its messages by name, private methods included.
+        static void Send(MonoBehaviour component, string message)
+        {
+            component.GetType()
+                .GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                ?.Invoke(component, null);
         }
     }
 
