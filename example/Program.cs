@@ -1,13 +1,14 @@
 // Does Unity's part for one map and no more: creates the object, adds the level component,
 // gives it the placeholder grid and has it fill a new LevelData, then prints what it got.
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
 
 string number = args.Length > 0 ? args[0] : "";
 Type levelType = typeof(LevelData).Assembly.GetType("level" + number);
-if (levelType == null || !levelType.IsSubclassOf(typeof(MonoBehaviour)))
+if (levelType == null)
 {
     Console.WriteLine($"no such level: '{number}' (maps are 11 to 21 and 23)");
     return 1;
@@ -33,7 +34,7 @@ for (int wave = 0; wave < levelData.countWaves; wave++)
 {
     var routes = levelData.WAVE_UNITS[wave].GroupBy(unit => unit.path).Select(route =>
         $"route {route.Key}: " + string.Join(" ", route.Select(unit =>
-            unit.share == 1f ? $"{unit.unit + 1}" : $"{unit.unit + 1}({unit.share.ToString(System.Globalization.CultureInfo.InvariantCulture)})")));
+            unit.share == 1f ? $"{unit.unit + 1}" : $"{unit.unit + 1}({unit.share.ToString(CultureInfo.InvariantCulture)})")));
     Console.WriteLine($"wave {wave}: {string.Join(" | ", routes)}");
 }
 
