@@ -142,9 +142,9 @@ public class level12 : MonoBehaviour
 		
 		// подготовка волн
 		// нормальный уровень
-		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT=(float)1.5f;
-		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW=(float)2.2f;
-		arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW=(float)2.0f;
+		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT=1.5f;
+		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW=2.2f;
+		arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW=2.0f;
 		
 		arrayWaves[0].START_COUNT=13;
 		arrayWaves[0].START_INTERVAL=20;
@@ -161,9 +161,9 @@ public class level12 : MonoBehaviour
 		}; 
 		
 		// сложная
-		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT=(float)2.0f;
-		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT_POW=(float)2.5f;
-		arrayWaves[1].DIFFICULTY_INTERVAL_COEFFICIENT_POW=(float)2.0f;
+		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT=2.0f;
+		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT_POW=2.5f;
+		arrayWaves[1].DIFFICULTY_INTERVAL_COEFFICIENT_POW=2.0f;
 		
 		arrayWaves[1].START_COUNT=20;
 		arrayWaves[1].START_INTERVAL=20;
@@ -193,9 +193,9 @@ public class level12 : MonoBehaviour
 		}; 
 		
 		// очень сложная
-		arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT=(float)2.0f;
-		arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT_POW=(float)2.5f;
-		arrayWaves[2].DIFFICULTY_INTERVAL_COEFFICIENT_POW=(float)2.0f;
+		arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT=2.0f;
+		arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT_POW=2.5f;
+		arrayWaves[2].DIFFICULTY_INTERVAL_COEFFICIENT_POW=2.0f;
 		
 		arrayWaves[2].START_COUNT=20;
 		arrayWaves[2].START_INTERVAL=15;

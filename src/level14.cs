@@ -131,7 +131,7 @@ public class level14 : MonoBehaviour {
 
         // One entry per buildable tower; 4 on all six means every tower is offered here, by the
         // code list in the IsTowers field comment.
-        IsTowers = new int[(int)MAX_COUNT_TOWERS];
+        IsTowers = new int[MAX_COUNT_TOWERS];
         IsTowers[0] = 4;
         IsTowers[1] = 4;
         IsTowers[2] = 4;

@@ -313,7 +313,7 @@ public class level20 : MonoBehaviour
         // do the health factors below. Keep each pair in step when tuning.
         MONEY_UNIT_COEFFICIENT = new float[MAX_COUNT_UNITS];
         MONEY_UNIT_COEFFICIENT[0] = 1;//FootMan
-        MONEY_UNIT_COEFFICIENT[1] = 1 * 1;//FootMan
+        MONEY_UNIT_COEFFICIENT[1] = 1;//FootMan
         MONEY_UNIT_COEFFICIENT[2] = 2;//oni
         MONEY_UNIT_COEFFICIENT[18] = 2;//oni
         MONEY_UNIT_COEFFICIENT[3] = 1.5F;//lise
@@ -339,7 +339,7 @@ public class level20 : MonoBehaviour
 
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT = new float[MAX_COUNT_UNITS];
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[0] = 0.8f;//FootMan
-        DIFFICULTY_UNIT_HEALTH_COEFFICIENT[1] = 0.8f * 1;//FootMan
+        DIFFICULTY_UNIT_HEALTH_COEFFICIENT[1] = 0.8f;//FootMan
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[2] = 1;//oni
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[18] = 1;//oni
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[3] = 1.4f;//lise
