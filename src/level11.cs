@@ -9,7 +9,7 @@ public class level11 : MonoBehaviour
     static private int MAX_COUNT_UNITS = 24;
     static private int MAX_COUNT_TOWERS = 6;
     /// <summary>
-    /// Nothing in the shown code reads this; the route count passed on is CountPathLevel.
+    /// Lanes per route; it sets the second dimension of PathMap.
     /// </summary>
     static private int MAX_ALTERNATIVE_PATH = 4;
     public const int gameGlobalTimeMax = 100000;
@@ -128,7 +128,7 @@ public class level11 : MonoBehaviour
 
 
         // There are four wave sets. Sets 1 to 3 each have 13 entries and set 0 has 8.
-        arrayWaves = new LevelData.THE_WAVES[4];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
 
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 1.8f;
@@ -373,7 +373,7 @@ public class level11 : MonoBehaviour
         levelData.CountPathLevel = CountPathLevel;
 
         // Four slots per route match the four point arrays that fillPath receives for each route.
-        levelData.PathMap = new LevelData.PATH_POINTS[CountPathLevel, 4];
+        levelData.PathMap = new LevelData.PATH_POINTS[CountPathLevel, MAX_ALTERNATIVE_PATH];
 
         // bytesGrid has to be assigned in the Inspector, because reading .bytes from a missing
         // asset throws.

@@ -224,7 +224,7 @@ public class level12 : MonoBehaviour
 		// One row per wave and one column per route set; countWaves is 30, so waves 0 through 29
 		// each get a flag for the three routes. Column 2 alternates 0 and 1, so on odd waves the
 		// third route is used.
-		THE_WAVES_PATH=new int[countWaves,3];
+		THE_WAVES_PATH=new int[countWaves,CountPathLevel];
 
 		THE_WAVES_PATH[0,0]=0;
 		THE_WAVES_PATH[1,0]=0;
@@ -342,14 +342,12 @@ public class level12 : MonoBehaviour
 		levelData.Leaderboards_ID_MEDIUM=Leaderboards_ID_MEDIUM;
 		levelData.MapName=MapName;
 		
-		// Written as a literal rather than CountPathLevel, so changing the constant alone leaves
-		// this value at 3.
-		levelData.CountPathLevel=3;
+		levelData.CountPathLevel=CountPathLevel;
 		
-		// The route table is sized for 3 route sets with 4 alternatives each, while fillPath can
-		// also be called with index 3 when the fourth route set is populated; adding a fourth
-		// route means resizing this table too.
-		levelData.PathMap=new LevelData.PATH_POINTS[3,4];
+		// The route table is sized for CountPathLevel route sets with MAX_ALTERNATIVE_PATH
+		// alternatives each, while fillPath can also be called with index 3 when the fourth route
+		// set is populated; adding a fourth route means raising CountPathLevel too.
+		levelData.PathMap=new LevelData.PATH_POINTS[CountPathLevel,MAX_ALTERNATIVE_PATH];
 		// сетка
 		levelData.bytesGrid=bytesGrid.bytes;
 

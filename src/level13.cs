@@ -128,7 +128,7 @@ public class level13 : MonoBehaviour
 		// Five wave sets are built, numbered 0..4. In each WAVES string, commas separate entries,
 		// and an entry is a number with an optional value in brackets, as in "4(1.5)" or
 		// "17(0.01)". Leave the existing spacing, such as "21, 4, 5", as it stands.
-		arrayWaves=new LevelData.THE_WAVES[5];
+		arrayWaves=new LevelData.THE_WAVES[CountPathLevel];
 		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT=1.5f;
 		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW=1.8f;
 		arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW=2f;

@@ -141,7 +141,7 @@ public class level14 : MonoBehaviour {
 	
 
         // все что связано с волнами ## спавн юнитов и волн юнитов
-        arrayWaves = new LevelData.THE_WAVES[2];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW =2.2f;
         arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2f;
@@ -198,7 +198,7 @@ public class level14 : MonoBehaviour {
 
 
         //ПУТИ ЮНИТОВ И ТИПЫ ЮНИТОВ // 2 это номер пути в цепочке путей. Доступные пути 0,1,2,3
-        THE_WAVES_PATH = new int[25, 2];
+        THE_WAVES_PATH = new int[countWaves, CountPathLevel];
         // Route 1 is used on waves 4, 8, 12, 17, 19, 21 and 23; every other wave uses route 0, and
         // only these two routes exist on this map.
         THE_WAVES_PATH[0, 0] = 0;

@@ -280,7 +280,7 @@ public class level15 : MonoBehaviour
 		// One row per wave, so the row count must equal countWaves (25). Each row holds two flags,
 		// and route 1 is marked in every wave while route 0 is marked only in waves 5, 10, 14, 16,
 		// 20 and 23.
-		THE_WAVES_PATH = new int[countWaves,2]
+		THE_WAVES_PATH = new int[countWaves,CountPathLevel]
 		{
 			{0, 1}, // 0
 			{0, 1}, // 1

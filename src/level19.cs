@@ -123,7 +123,7 @@ public class level19 : MonoBehaviour
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[16] = 3.5f;
         DIFFICULTY_UNIT_HEALTH_COEFFICIENT[17] = 0.9f;
         // One slot per tower type, matching MAX_COUNT_TOWERS (6). Every slot holds 4.
-        IsTowers = new int[6];
+        IsTowers = new int[MAX_COUNT_TOWERS];
         IsTowers[0] = 4;
         IsTowers[1] = 4;
         IsTowers[2] = 4;
@@ -132,7 +132,7 @@ public class level19 : MonoBehaviour
         IsTowers[5] = 4;
         // One wave list per route, indexed like THE_WAVES_PATH columns. WAVES entries are
         // comma-separated unit numbers, some followed by a number in parentheses.
-        arrayWaves = new LevelData.THE_WAVES[3];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.2f;
         arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2f;

@@ -437,7 +437,7 @@ public class level20 : MonoBehaviour
         // Rows are the 30 waves, and the three columns match CountPathLevel. Columns 1 and 2
         // alternate: even waves set 1 in column 1, odd waves in column 2. Column 0 also sets 1 on
         // waves 4, 10, 14, 16, 20, 23 and 25. So every wave has at least one 1.
-        THE_WAVES_PATH = new int[countWaves, 3];
+        THE_WAVES_PATH = new int[countWaves, CountPathLevel];
 
         THE_WAVES_PATH[0, 0] = 0;
         THE_WAVES_PATH[1, 0] = 0;

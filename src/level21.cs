@@ -154,7 +154,7 @@ public class level21 : MonoBehaviour
         // flagged for that route. Route 0 is flagged in 8 waves and holds 8 strings, routes 1 and
         // 2 in 15, and routes 3 and 4 in 10. Keep both in step when moving a wave to another
         // route.
-        arrayWaves = new LevelData.THE_WAVES[5];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
 
         // Fields are written straight into the array elements. That relies on THE_WAVES being a
         // value type; with a class the elements would still be null here.

@@ -372,7 +372,7 @@ public class level23 : MonoBehaviour
 		
 		// Element fields are written straight after allocation, so THE_WAVES must be a value type;
 		// a class here would throw on the first assignment.
-		arrayWaves = new LevelData.THE_WAVES[2];
+		arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
 	
 		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 1.3f;
 		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.0f;
@@ -432,7 +432,7 @@ public class level23 : MonoBehaviour
 		// One row per entry of arrayWaves[1].WAVES, since both are sized by countWaves. Adding a
 		// wave means growing countWaves and filling a new row in both columns. Every value here is
 		// 0 or 1.
-		THE_WAVES_PATH = new int[countWaves, 2];
+		THE_WAVES_PATH = new int[countWaves, CountPathLevel];
 		THE_WAVES_PATH[0, 0] = 0;
 		THE_WAVES_PATH[1, 0] = 0;
 		THE_WAVES_PATH[2, 0] = 0;
