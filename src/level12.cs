@@ -138,7 +138,7 @@ public class level12 : MonoBehaviour
 
 
 		// массив вражеских волн юнитов
-		arrayWaves=new LevelData.THE_WAVES[mountNumberPrefab];
+		arrayWaves=new LevelData.THE_WAVES[CountPathLevel];
 		
 		// подготовка волн
 		// нормальный уровень

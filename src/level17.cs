@@ -60,10 +60,6 @@ public class level17 : MonoBehaviour
     #endregion
 
     #region Points Path 0
-    /// <summary>
-    /// There are four variant arrays per route, and this value also sets the second dimension of
-    /// PathMap.
-    /// </summary>
     private const int mountNumberPrefab = 4;
 
     /// <summary>
@@ -136,9 +132,7 @@ public class level17 : MonoBehaviour
 		MONEY_UNIT_COEFFICIENT[3] =  1.5f; // Level 5
 		MONEY_UNIT_COEFFICIENT[19] = 1.5f; // Fast Level 5
 		MONEY_UNIT_COEFFICIENT[4] =  1.3f; // Level 7
-		// Health is 20, so this writes slot 20. It is the only write to that slot, and changing
-		// the lives count would move it to another index.
-		MONEY_UNIT_COEFFICIENT[Health] = 1.3f; // Fast Level 7
+		MONEY_UNIT_COEFFICIENT[20] = 1.3f; // Fast Level 7
 		MONEY_UNIT_COEFFICIENT[5] =  2.5f; // Level 9
 		MONEY_UNIT_COEFFICIENT[21] = 2.5f; // Fast Level 9
 		MONEY_UNIT_COEFFICIENT[6] =  2.6f;
@@ -167,9 +161,7 @@ public class level17 : MonoBehaviour
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[3] =  1.4f; // Level 5
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[19] = 1.4f; // Fast Level 5
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[4] =  1.4f; // Level 7
-		// Slot 20 is again written through Health (20). With this line every slot from 0 to 23
-		// gets a value, matching MAX_COUNT_UNITS.
-		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[Health] = 1.4f; // Fast Level 7
+		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[20] = 1.4f; // Fast Level 7
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[5] =  2.1f; // Level 9
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[21] = 2.1f; // Fast Level 9
 		DIFFICULTY_UNIT_HEALTH_COEFFICIENT[6] =  2.4f;
@@ -201,15 +193,13 @@ public class level17 : MonoBehaviour
         // The elements are written in place right after allocation. That only works if THE_WAVES
         // is a value type, since a reference type would leave them null. The length of 4 must
         // match the second dimension of THE_WAVES_PATH.
-        arrayWaves = new LevelData.THE_WAVES[MAX_ALTERNATIVE_PATH];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
         
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 1.3f;
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.0f;
         arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
 		arrayWaves[0].START_COUNT = 15;
-		// START_INTERVAL takes the lives constant, so it is 20 here. A change to Health also
-		// changes this interval and the START_COUNT values below.
-		arrayWaves[0].START_INTERVAL = Health;
+		arrayWaves[0].START_INTERVAL = 20;
 		// Each entry is a comma-separated list of ids. Some ids carry a number in parentheses.
 		arrayWaves[0].WAVES = new string[] { "11",
 											 "12",
@@ -224,8 +214,8 @@ public class level17 : MonoBehaviour
         arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
         arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.8f;
         arrayWaves[1].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
-		arrayWaves[1].START_COUNT = Health;
-		arrayWaves[1].START_INTERVAL = Health;
+		arrayWaves[1].START_COUNT = 20;
+		arrayWaves[1].START_INTERVAL = 20;
 		// This list has 15 entries, while countWaves allows rows up to 29 in THE_WAVES_PATH.
 		arrayWaves[1].WAVES = new string[] { "1,2",
 											 "2",
@@ -246,7 +236,7 @@ public class level17 : MonoBehaviour
         arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
         arrayWaves[2].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.9f;
         arrayWaves[2].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
-		arrayWaves[2].START_COUNT = Health;
+		arrayWaves[2].START_COUNT = 20;
 		arrayWaves[2].START_INTERVAL = 15;
 		arrayWaves[2].WAVES = new string[] { "1",
 											 "2",
@@ -267,7 +257,7 @@ public class level17 : MonoBehaviour
 		arrayWaves[3].DIFFICULTY_COUNT_COEFFICIENT = 1.5f;
 		arrayWaves[3].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.9f;
 		arrayWaves[3].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
-		arrayWaves[3].START_COUNT = Health;
+		arrayWaves[3].START_COUNT = 20;
 		arrayWaves[3].START_INTERVAL = 15;
 		arrayWaves[3].WAVES = new string[] { "1",
 											 "2",
@@ -288,7 +278,7 @@ public class level17 : MonoBehaviour
         // Rows are wave indices 0 to 29 and columns follow arrayWaves 0 to 3. Only 0 and 1 are
         // stored. Column 1 is 1 on even rows, columns 2 and 3 are 1 on odd rows, and column 0 is 1
         // only on rows 4, 10, 14, 16, 20, 23 and 25.
-        THE_WAVES_PATH = new int[countWaves, MAX_ALTERNATIVE_PATH];
+        THE_WAVES_PATH = new int[countWaves, CountPathLevel];
         
         THE_WAVES_PATH[0, 0] = 0;
         THE_WAVES_PATH[1, 0] = 0;
@@ -443,7 +433,7 @@ public class level17 : MonoBehaviour
 		
 		// The size is 4 by 4: one row per route index passed to fillPath (0 to 3) and one column
 		// per variant array. A fifth route or variant needs both constants raised.
-		levelData.PathMap = new LevelData.PATH_POINTS[CountPathLevel, mountNumberPrefab];
+		levelData.PathMap = new LevelData.PATH_POINTS[CountPathLevel, MAX_ALTERNATIVE_PATH];
 
 		// bytesGrid must be assigned on the component. Otherwise reading .bytes throws before any
 		// path is filled.

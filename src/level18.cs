@@ -7,7 +7,7 @@ public class level18 : MonoBehaviour {
     private const int MAX_COUNT_UNITS = 24;
     private const int MAX_COUNT_TOWERS = 6;
     /// <summary>
-    /// This sets the second dimension of THE_WAVES_PATH and PathMap and the length of arrayWaves.
+    /// This sets the second dimension of PathMap.
     /// </summary>
     private const int MAX_ALTERNATIVE_PATH = 4;
 
@@ -137,7 +137,7 @@ public class level18 : MonoBehaviour {
 
         // Each element is written to without first being created, so LevelData.THE_WAVES has to
         // stay a value type; as a class, these field writes would throw a NullReferenceException.
-        arrayWaves = new LevelData.THE_WAVES[MAX_ALTERNATIVE_PATH];
+        arrayWaves = new LevelData.THE_WAVES[CountPathLevel];
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT = 2f;
         arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 2f;
         arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2f;
@@ -224,10 +224,10 @@ public class level18 : MonoBehaviour {
         arrayWaves[3].WAVES[13] = "9";
         arrayWaves[3].WAVES[14] = "18(0.01),16(0.01),17(0.01)";
 
-        // Rows are waves 0 to countWaves-1 (30) and columns are the MAX_ALTERNATIVE_PATH (4)
-        // alternatives, which makes 120 cells. Every cell is set, and only to 0 or 1. Any cell
-        // left unset would read 0.
-        THE_WAVES_PATH = new int[countWaves, MAX_ALTERNATIVE_PATH];
+        // Rows are waves 0 to countWaves-1 (30) and columns are the CountPathLevel (4) routes,
+        // which makes 120 cells. Every cell is set, and only to 0 or 1. Any cell left unset would
+        // read 0.
+        THE_WAVES_PATH = new int[countWaves, CountPathLevel];
         // Column 0 is 1 only for waves 4, 10, 14, 16, 20, 23 and 25.
         THE_WAVES_PATH[0, 0] = 0;
         THE_WAVES_PATH[1, 0] = 0;

@@ -378,9 +378,7 @@ public class level23 : MonoBehaviour
 		arrayWaves[0].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.0f;
 		arrayWaves[0].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
 		arrayWaves[0].START_COUNT = 15;
-		// START_INTERVAL takes the value of Health (20), so changing the starting lives also
-		// changes this interval.
-		arrayWaves[0].START_INTERVAL = Health;
+		arrayWaves[0].START_INTERVAL = 20;
 		// Only 8 entries, unlike the countWaves (25) entries of the second set. Entries are
 		// comma-separated unit numbers, each with an optional number in brackets.
 		arrayWaves[0].WAVES = new string[8];
@@ -396,10 +394,8 @@ public class level23 : MonoBehaviour
 		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT = 2.0f;
 		arrayWaves[1].DIFFICULTY_COUNT_COEFFICIENT_POW = 2.8f;
 		arrayWaves[1].DIFFICULTY_INTERVAL_COEFFICIENT_POW = 2.0f;
-		// START_COUNT and START_INTERVAL both take Health (20), so they move with the starting
-		// lives.
-		arrayWaves[1].START_COUNT = Health;
-		arrayWaves[1].START_INTERVAL = Health;
+		arrayWaves[1].START_COUNT = 20;
+		arrayWaves[1].START_INTERVAL = 20;
 		arrayWaves[1].WAVES = new string[countWaves];
 		arrayWaves[1].WAVES[0] = "1,2";
 		arrayWaves[1].WAVES[1] = "19";
